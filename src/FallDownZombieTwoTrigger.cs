@@ -1,0 +1,29 @@
+using UnityEngine;
+
+/// <summary>
+/// Trigger handler that makes the second zombie fall and switches its path clip.
+/// </summary>
+[System.Serializable]
+public class FallDownZombieTwoTrigger : MonoBehaviour
+{
+	public GameObject targetRoot;
+	public GameObject targetRoot2;
+	public GameObject targetRoot3;
+	
+	public bool grounded = false;
+	public FallDownZombieTwoTrigger() {}
+	
+	public virtual void OnTriggerEnter (Collider other)
+	{
+		// The old path clip is stopped first, so "7pp_forzomb22" starts from a halted state.
+		if (!grounded)
+		{
+			targetRoot.animation.Play("falldown");
+			targetRoot2.animation.Stop("7pp_forzomb2");
+			targetRoot3.animation.Play("fon1text");
+			targetRoot2.animation.Play("7pp_forzomb22");
+			grounded = false;
+		}
+	}
+	public virtual void Main() {}
+}

@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+[Serializable]
+public class Fon4Click : MonoBehaviour
+{
+	public GameObject targetRoot;
+	public bool grounded = false;
+	public virtual void OnMouseDown()
+	{
+		if (grounded == false)
+		{
+			targetRoot.animation.Play("fon4tofon4-2");
+			grounded = false;
+			// The counter is local and reset on each call, so the sound plays on every click.
+			int audountonce = 0;
+			if (audountonce == 0)
+			{
+				audio.Play();
+				audountonce = 1;
+			}
+		}
+	}
+}

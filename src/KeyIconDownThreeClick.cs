@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+
+[System.Serializable]
+public class KeyIconDownThreeClick : MonoBehaviour
+{
+	public GameObject targetRoot;
+
+	public GameObject targetRoot2;
+
+	public GameObject targetRoot3;
+
+	public bool grounded;
+
+	/// <summary>
+	/// Plays three clips each click while grounded is false in the Inspector.
+	/// </summary>
+	public void OnMouseDown()
+	{
+		if (grounded == false)
+		{
+			// All three targets must be assigned, or the click stops at the missing one.
+			targetRoot.animation.Play("nichegopoleznogo");
+			targetRoot2.animation.Play("4sc_keyicondown");
+			targetRoot3.animation.Play("fon1text");
+			grounded = false;
+		}
+	}
+
+	public void Main()
+	{
+	}
+}

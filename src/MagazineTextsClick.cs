@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+
+[System.Serializable]
+public class MagazineTextsClick : MonoBehaviour
+{
+	public GameObject targetRoot;
+
+	public GameObject targetRoot2;
+
+	public bool grounded;
+
+	/// <summary>
+	/// Plays both clips on every click unless grounded is set true in the Inspector.
+	/// </summary>
+	public void OnMouseDown()
+	{
+		if (grounded == false)
+		{
+			// Both targets must be assigned, or the click throws partway.
+			targetRoot.animation.Play("nichegopoleznogo2");
+			targetRoot2.animation.Play("7sc_magazin6texts");
+			grounded = false;
+		}
+	}
+
+	public void Main()
+	{
+	}
+}

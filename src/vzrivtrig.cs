@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+[Serializable]
+public class vzrivtrig : MonoBehaviour
+{
+	public GameObject targetRoot;
+	public bool grounded = false;
+	public virtual void OnTriggerEnter(Collider other)
+	{
+		if (grounded == false)
+		{
+			int audountonce = 0;
+			if (audountonce == 0)
+			{
+				audio.Play();
+				audountonce = 1;
+
+				// The order matters only for which object makes sound: this object starts, then
+				// targetRoot's AudioSource is stopped.
+				targetRoot.audio.Stop();
+
+			}
+		}
+		grounded = false;
+	}
+}
