@@ -26,7 +26,7 @@ public class ChestSixStepClick : MonoBehaviour
 		if (grounded == false)
 		{
 			// The clip name here must match the asset exactly, character for character.
-			targetRoot.animation.Play("4sc_сhest");
+			targetRoot.animation.Play("4sc_chest");
 			targetRoot2.animation.Play("4sc_keyicondown");
 			targetRoot3.animation.Play("chestopen2");
 			targetRoot4.animation.Play("4sc_key2use");

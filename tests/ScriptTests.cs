@@ -32,6 +32,9 @@ public class ScriptTests
 		look.OnMouseDown();
 		Assert.True(look.targetRoot.animation.IsPlaying("0-7text2"));
 		Assert.True(look.audio.isPlaying);
+		var chest = Attach<ChestSixStepClick>();
+		chest.OnMouseDown();
+		Assert.True(chest.targetRoot.animation.IsPlaying("4sc_chest"));
 	}
 
 	[Fact]
