@@ -12,7 +12,7 @@ public class BookLoopTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("nichegopoleznogo2");
             // This is a loop clip, so replaying it restarts it from the beginning.

@@ -14,7 +14,7 @@ public class BookPlace1Trigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // The first three clips are shared with the other place triggers.
             this.targetRoot.animation.Play("4sc_keyicondown");

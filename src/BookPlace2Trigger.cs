@@ -14,7 +14,7 @@ public class BookPlace2Trigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // The key-icon and books-active clips are shared with the other place triggers.
             this.targetRoot.animation.Play("4sc_keyicondown");

@@ -15,7 +15,7 @@ public class BookPlace3Trigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("4sc_keyicondown");
             this.targetRoot2.animation.Play("4sc_booksactivedown");

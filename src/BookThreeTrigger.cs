@@ -13,7 +13,7 @@ public class BookThreeTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("nichegopoleznogo");
             this.targetRoot2.animation.Play("4sc_book3down");

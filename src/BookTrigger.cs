@@ -12,7 +12,7 @@ public class BookTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("4sc_book1down");
             // The second and third book triggers reuse this icon clip.

@@ -14,7 +14,7 @@ public class BookTwoTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("nichegopoleznogo2");
             // The second book drop and the shared book icon start in the same frame.

@@ -12,7 +12,7 @@ public class Box6Trigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("4sc_box7-2");
             // The box 9 trigger plays "4sc_box6-2".

@@ -12,7 +12,7 @@ public class Box9Trigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("4sc_box6-2");
             // Each click restarts both clips.

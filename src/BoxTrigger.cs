@@ -12,7 +12,7 @@ public class BoxTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("4sc_box4-2");
             // The box 6 trigger later plays "4sc_box7-2".

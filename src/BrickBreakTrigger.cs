@@ -13,7 +13,7 @@ public class BrickBreakTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("KIRPICHdown");
             // The same icon clip is played by the key-and-brick and fire-brick triggers.

@@ -11,7 +11,7 @@ public class BrickLoopTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // The clip name is uppercase and must match exactly.
             this.targetRoot.animation.Play("KIRPICHLOOP");

@@ -11,7 +11,7 @@ public class Camera11AltTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // Each click restarts the clip.
             this.targetRoot.animation.Play("4sc_cam11");

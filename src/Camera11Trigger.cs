@@ -11,7 +11,7 @@ public class Camera11Trigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // The alternate camera trigger plays this same clip.
             this.targetRoot.animation.Play("4sc_cam11");

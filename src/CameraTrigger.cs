@@ -12,7 +12,7 @@ public class CameraTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("4sc_cam1");
             // The text target must have "fon1text".

@@ -14,7 +14,7 @@ public class Car2Trigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon2text");
             this.targetRoot2.animation.Play("2scenecar2");

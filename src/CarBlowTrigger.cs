@@ -14,7 +14,7 @@ public class CarBlowTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // This ends in "2"; the other glow clips are separate names.
             this.targetRoot.animation.Play("3sc_glows2");

@@ -14,7 +14,7 @@ public class CarTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon2text");
             this.targetRoot2.animation.Play("2scenecar");

@@ -13,7 +13,7 @@ public class FarUpTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // The name ends in "2"; "3sc_fariup" is a different clip.
             this.targetRoot.animation.Play("3sc_fariup2");

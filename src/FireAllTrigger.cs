@@ -17,7 +17,7 @@ public class FireAllTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // Play stops other clips on the same layer of each object, so each target should be a
             // distinct object.

@@ -14,7 +14,7 @@ public class FireBrickTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("3sc_ognetyshiteltake");
             // The icon here is the brick icon, not the extinguisher icon.

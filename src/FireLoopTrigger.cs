@@ -14,7 +14,7 @@ public class FireLoopTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon1text");
             // The loop clip on the second target is the only clip specific to this trigger.

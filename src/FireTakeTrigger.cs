@@ -14,7 +14,7 @@ public class FireTakeTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("3sc_ognetyshiteltake");
             // The fire-brick trigger uses the same take and glow clips but a different icon and

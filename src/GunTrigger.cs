@@ -12,7 +12,7 @@ public class GunTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("4sc_boxgun2");
             // This is a loop clip, and each click restarts it.

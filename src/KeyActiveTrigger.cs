@@ -14,7 +14,7 @@ public class KeyActiveTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("nichegopoleznogo");
             // This name ends in "2"; it is a distinct clip from any "keyactive" without the

@@ -15,7 +15,7 @@ public class KeyBrickIconTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("3sc_keyloop");
             // This is the only line that differs from the key icon trigger.

@@ -14,7 +14,7 @@ public class KeyIconTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("3sc_keyloop");
             // This differs from the brick variant only in this icon clip.

@@ -14,7 +14,7 @@ public class KeyLoopTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("nichegopoleznogo2");
             // Each click restarts the loop clip from its start.

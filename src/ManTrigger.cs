@@ -14,7 +14,7 @@ public class ManTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene4");
             this.targetRoot2.animation.Play("fon1text");

@@ -15,7 +15,7 @@ public class MetalBoxFinalTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("4sc_metalboxno");
             // These box clips are also played by the place-3, box 6 and box 9 triggers.

@@ -14,7 +14,7 @@ public class MetalBoxTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon1text");
             this.targetRoot2.animation.Play("4sc_metalboxno");

@@ -12,7 +12,7 @@ public class NicheFonTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon2text");
             // The niche clip is on the second target here, so swapping the inspector fields swaps

@@ -13,7 +13,7 @@ public class NicheIntroTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // Both targets must be assigned in the inspector, and each must hold an Animation with
             // a clip of exactly this name.

@@ -12,7 +12,7 @@ public class NicheTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("nichegopoleznogo");
             this.targetRoot2.animation.Play("fon2text");

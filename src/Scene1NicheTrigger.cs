@@ -13,7 +13,7 @@ public class Scene1NicheTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon2text");
             this.targetRoot2.animation.Play("2scene1text");

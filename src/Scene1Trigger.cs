@@ -11,7 +11,7 @@ public class Scene1Trigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene1");
             // Writing false leaves the flag unchanged, so later clicks replay the clip.

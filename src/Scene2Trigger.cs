@@ -13,7 +13,7 @@ public class Scene2Trigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene2");
             // This clip name is shared by several triggers, so renaming it affects all of them.

@@ -13,7 +13,7 @@ public class Scene2ZombieWalkTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene2");
             this.targetRoot2.animation.Play("2scene1text");

@@ -18,7 +18,7 @@ public class Scene3SoldierTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon2text");
             // The second and third targets carry the "2" variants of the bottle clips.

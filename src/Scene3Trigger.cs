@@ -12,7 +12,7 @@ public class Scene3Trigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene3");
             // The same text clip is used by the other scene triggers.

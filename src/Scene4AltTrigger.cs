@@ -11,7 +11,7 @@ public class Scene4AltTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene4-2");
             // The flag stays false, so the clip restarts on every click.

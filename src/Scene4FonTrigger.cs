@@ -12,7 +12,7 @@ public class Scene4FonTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene4");
             // This uses "fon1text", while the older scene trigger uses "2scene1text".

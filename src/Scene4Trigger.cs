@@ -14,7 +14,7 @@ public class Scene4Trigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene4");
             // This text clip name must exist on the second target's Animation.

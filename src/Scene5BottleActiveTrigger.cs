@@ -13,7 +13,7 @@ public class Scene5BottleActiveTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene5bottle2");
             // The icon and active clips are on separate objects, so each target must have its own

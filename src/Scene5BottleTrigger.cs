@@ -14,7 +14,7 @@ public class Scene5BottleTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon2text");
             // The bottle clip on the second target is the only clip unique to this trigger.

@@ -11,7 +11,7 @@ public class Scene5Trigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // The target needs an Animation component, or this call throws.
             this.targetRoot.animation.Play("2scene5");

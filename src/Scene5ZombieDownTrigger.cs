@@ -14,7 +14,7 @@ public class Scene5ZombieDownTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2sc_5idti");
             this.targetRoot2.animation.Play("2sc_zombdown");

@@ -16,7 +16,7 @@ public class Scene6Final2Trigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon1text");
             // These three clips match the other final trigger exactly.

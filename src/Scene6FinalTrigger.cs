@@ -15,7 +15,7 @@ public class Scene6FinalTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("fon1text");
             // The back, dead-move and text clips are shared with the "2" variant.

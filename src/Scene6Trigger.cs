@@ -11,7 +11,7 @@ public class Scene6Trigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // The target must have this clip in its Animation.
             this.targetRoot.animation.Play("2scene6");

@@ -13,7 +13,7 @@ public class Scene7Trigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene7");
             // This clip is also used by the other scene triggers.

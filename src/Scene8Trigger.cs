@@ -13,7 +13,7 @@ public class Scene8Trigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene8");
             // The text clip is the same shared name.

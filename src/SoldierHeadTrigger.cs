@@ -14,7 +14,7 @@ public class SoldierHeadTrigger : MonoBehaviour
     /// </summary>
     public  void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             // The clip name contains spaces and must match the clip exactly.
             this.targetRoot.animation.Play("3scene soldier head");

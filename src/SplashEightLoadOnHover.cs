@@ -17,7 +17,7 @@ public class SplashEightLoadOnHover : MonoBehaviour
 	/// </summary>
 	public void OnMouseOver()
 	{
-		if (Input.GetMouseButtonDown(0) != false)
+		if (Input.GetMouseButtonDown(0))
 		{
 			// Level key is written and flushed before LoadLevel switches scenes.
 			PlayerPrefs.SetString("level", "splash8");

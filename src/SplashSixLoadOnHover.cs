@@ -18,7 +18,7 @@ public class SplashSixLoadOnHover : MonoBehaviour
 	/// </summary>
 	public void OnMouseOver()
 	{
-		if (Input.GetMouseButtonDown(0) != false)
+		if (Input.GetMouseButtonDown(0))
 		{
 			// Saved before loading so the chosen scene survives a restart.
 			PlayerPrefs.SetString("level", "splash6(3ylica_dublicate)");

@@ -16,7 +16,7 @@ public class WindowBreakTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("3sc_razbitookno");
             this.targetRoot2.animation.Play("fon1text");

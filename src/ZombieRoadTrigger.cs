@@ -16,7 +16,7 @@ public class ZombieRoadTrigger : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        if ((!(this.grounded)))
+        if (!this.grounded)
         {
             this.targetRoot.animation.Play("2scene4");
             this.targetRoot2.animation.Play("3sc_forzomb");
