@@ -13,13 +13,7 @@ public class Fon4Click : MonoBehaviour
 		{
 			targetRoot.animation.Play("fon4tofon4-2");
 			grounded = false;
-			// The counter is local and reset on each call, so the sound plays on every click.
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				audountonce = 1;
-			}
+			audio.Play();
 		}
 	}
 }

@@ -12,13 +12,7 @@ public class fon3text : MonoBehaviour
 		if (grounded == false)
 		{
 			targetRoot.animation.Play("fon3text");
-			// The local counter starts at 0 on every click, so the sound always plays.
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				audountonce = 1;
-			}
+			audio.Play();
 			grounded = false;
 		}
 	}

@@ -15,13 +15,7 @@ public class fon5textglow : MonoBehaviour
 			targetRoot.animation.Play("fon1text");
 			targetRoot2.animation.Play("nichegopoleznogo");
 			grounded = false;
-			// audountonce is reset on each call, so audio.Play runs on every click.
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				audountonce = 1;
-			}
+			audio.Play();
 		}
 	}
 }

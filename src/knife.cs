@@ -24,12 +24,7 @@ public class knife : MonoBehaviour
 			targetRoot6.animation.Play("knifeuse1scene");
 			// Setting grounded to true sends the next click to the else branch.
 			grounded = true;
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				audountonce = 1;
-			}
+			audio.Play();
 		}
 		else
 		{

@@ -45,15 +45,8 @@ public class look2 : MonoBehaviour
             targetRoot14.animation.Play("music3");
             grounded = false;
 
-			// audountonce is a local that is reset to 0 on each click, so the sound plays on every
-			// click and not just the first.
-			int audountonce = 0;
-			if(audountonce==0)
-			{
-				// Needs an AudioSource on this same GameObject.
-				audio.Play();
-				audountonce = 1;
-			}
+			// Needs an AudioSource on this same GameObject.
+			audio.Play();
 		}
     }
 }

@@ -27,14 +27,7 @@ public class look6 : MonoBehaviour
 			targetRoot5.animation.Play("hand2-3");
 			targetRoot6.animation.Play("0-10text2");
 			targetRoot7.animation.Play("0-12text3");
-			// The counter is local and starts at 0 on each call, so audio.Play runs on every
-			// click.
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				audountonce = 1;
-			}
+			audio.Play();
 			grounded = false;
 		}
 	}

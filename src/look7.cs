@@ -25,13 +25,7 @@ public class look7 : MonoBehaviour
 			targetRoot4.animation.Play("0-10text");
 			targetRoot5.animation.Play("0-17text");
 			targetRoot6.animation.Play("0-11text3");
-			// audountonce is reset on each call, so the sound is not limited to one play.
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				audountonce = 1;
-			}
+			audio.Play();
 			grounded = false;
 		}
 	}

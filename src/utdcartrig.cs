@@ -14,13 +14,7 @@ public class utdcartrig : MonoBehaviour
 	{
 		if (grounded == false)
 		{
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				// The counter is set back to 0, so this branch always runs.
-				audountonce = 0;
-			}
+			audio.Play();
 		}
 		grounded = false;
 	}

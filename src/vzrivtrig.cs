@@ -11,17 +11,11 @@ public class vzrivtrig : MonoBehaviour
 	{
 		if (grounded == false)
 		{
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				audountonce = 1;
+			audio.Play();
 
-				// The order matters only for which object makes sound: this object starts, then
-				// targetRoot's AudioSource is stopped.
-				targetRoot.audio.Stop();
-
-			}
+			// The order matters only for which object makes sound: this object starts, then
+			// targetRoot's AudioSource is stopped.
+			targetRoot.audio.Stop();
 		}
 		grounded = false;
 	}

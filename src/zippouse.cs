@@ -31,13 +31,7 @@ public class zippouse : MonoBehaviour
             targetRoot7.animation.Play("zombie1");
             targetRoot8.animation.Play("fon3-3textgeroja");
             targetRoot9.animation.Play("fon3-2textvernytsa");
-			// The local counter is reset on each call, so the sound plays on every click.
-			int audountonce = 0;
-			if (audountonce == 0)
-			{
-				audio.Play();
-				audountonce = 1;
-			}
+			audio.Play();
 			grounded = false;
 		}
 	}
